@@ -24,6 +24,11 @@ namespace Sylenix.Dental
         {
 
         }
+
+        void DestroyContainer()
+        {
+
+        }
         /// <summary>
         /// Hands the raw native pointer to other code in this assembly.
         /// </summary>

@@ -1,0 +1,14 @@
+using Xunit;
+
+namespace Sylenix.Dental.Tests
+{
+    public class MillMachinePluginManagerTests
+    {
+        [Fact]
+        public void ReleaseAndTryUnloadReachTheNativeManager()
+        {
+            MillMachinePluginManager.Release();
+            MillMachinePluginManager.TryUnload();
+        }
+    }
+}
