@@ -20,6 +20,14 @@ namespace Sylenix.Dental
         /// </summary>
         unsafe fmdental.millBoundaryDrawControl* mpControl;
 
+        public MillBoundaryDrawControl()
+        {
+            unsafe
+            {
+                this.mpControl = fmdental.millBoundaryDrawControl_Create();
+            }
+        } //--- Create
+
         void CreateContainer()
         {
 
