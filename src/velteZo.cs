@@ -9,6 +9,11 @@ public sealed class BlankGeometrySet : IDisposable
 {
 	private unsafe veltezo.blankGeometrySet* mpInstance;
 
+	public unsafe BlankGeometrySet()
+	{
+		mpInstance = veltezo.fmBlankGeometrySet_create();
+	}
+
 	private unsafe void ReleaseInstance()
 	{
 		if (mpInstance != null)
@@ -43,6 +48,11 @@ public sealed class BlankGeometryGroupSet : IDisposable
 {
 	private unsafe veltezo.blankGeometryGroupSet* mpInstance;
 
+	public unsafe BlankGeometryGroupSet()
+	{
+		mpInstance = veltezo.fmBlankGeometryGroupSet_create();
+	}
+
 	private unsafe void ReleaseInstance()
 	{
 		if (mpInstance != null)
@@ -72,6 +82,11 @@ public sealed class BlankGeometryGroupSet : IDisposable
 public sealed class BlankTypeSet : IDisposable
 {
 	private unsafe veltezo.blankTypeSet* mpInstance;
+
+	public unsafe BlankTypeSet()
+	{
+		mpInstance = veltezo.fmBlankTypeSet_create();
+	}
 
 	private unsafe void ReleaseInstance()
 	{
