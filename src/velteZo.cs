@@ -28,10 +28,10 @@ public sealed class BlankGeometrySet : IDisposable
 		GC.KeepAlive(this);
 	}
 
-	protected void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+	protected void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{
 		// Only an explicit Dispose frees the native collection; passing false releases nothing.
-		if (A_0)
+		if (disposing)
 		{
 			ReleaseInstance();
 		}
@@ -64,9 +64,9 @@ public sealed class BlankGeometryGroupSet : IDisposable
 		GC.KeepAlive(this);
 	}
 
-	protected void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+	protected void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{
-		if (A_0)
+		if (disposing)
 		{
 			ReleaseInstance();
 		}
@@ -99,9 +99,9 @@ public sealed class BlankTypeSet : IDisposable
 		GC.KeepAlive(this);
 	}
 
-	protected void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+	protected void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{
-		if (A_0)
+		if (disposing)
 		{
 			ReleaseInstance();
 		}
