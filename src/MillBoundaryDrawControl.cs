@@ -104,8 +104,8 @@ namespace Sylenix.Dental
             GC.KeepAlive(this);
         }
 
-        [HandleProcessCorruptedStateExceptionsAttribute()]
-        protected void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        [HandleProcessCorruptedStateExceptions]
+        protected void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             if (!disposing)
             {
@@ -117,7 +117,7 @@ namespace Sylenix.Dental
         {
             Dispose(true);
             // Explicit disposal tells the runtime not to finalize this object.
-            System.GC.SuppressFinalize(this);
+            GC.SuppressFinalize(this);
         } //--- Dispose
 
     } //--- MillBoundaryDrawControl

@@ -7,6 +7,7 @@ using fmGraphics;
 using fmAppBase;
 
 using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
 
 using Sylenix.fmGeo;
 namespace Sylenix.Dental
@@ -54,8 +55,8 @@ namespace Sylenix.Dental
 
 
 
-        [HandleProcessCorruptedStateExceptionsAttribute()]
-        protected void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        [HandleProcessCorruptedStateExceptions]
+        protected void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             if (!disposing)
             {
@@ -66,7 +67,7 @@ namespace Sylenix.Dental
         public void Dispose()
         {
             Dispose(true);
-            System.GC.SuppressFinalize(this);
+            GC.SuppressFinalize(this);
         } //--- Dispose
 
     } //--- MillMachinePluginManager
