@@ -69,13 +69,13 @@ namespace Sylenix.Dental
         }
         public int NrOfPoints()
         {
-            int function_result = 0;
+            int nrOfPoints;
             unsafe
             {
-                function_result = (int)fmdental.millBoundaryDrawControl_NrOfPoints(this.mpControl);
+                nrOfPoints = (int)fmdental.millBoundaryDrawControl_NrOfPoints(this.mpControl);
             }
             GC.KeepAlive(this);
-            return function_result;
+            return nrOfPoints;
         }
         public void ReInit()
         {
