@@ -9,7 +9,6 @@ typedef struct { unsigned x, y, selSize; } millBoundaryPoint;
 typedef struct {
     millBoundaryPoint *points;
     unsigned count;
-    int inScene;
 } millBoundaryDrawControl;
 
 typedef struct { int pluginLoaded, pluginHeld; } millMachinePluginManager;
@@ -45,13 +44,11 @@ void millBoundaryDrawControl_ReInit(millBoundaryDrawControl *control)
 
 void millBoundaryDrawControl_AttachToScene(millBoundaryDrawControl *control)
 {
-    control->inScene = 1;
     fprintf(stderr, "scene: shows a mill boundary of %u points\n", control->count);
 }
 
 void millBoundaryDrawControl_DetachFromScene(millBoundaryDrawControl *control)
 {
-    control->inScene = 0;
     fprintf(stderr, "scene: mill boundary of %u points taken out\n", control->count);
 }
 
